@@ -932,6 +932,12 @@ namespace WS10MS01A
         #region Data Fuction
 
         /// <summary>
+        /// Hands a six-byte reply from a DataInput thread to the matching DisplayText on the form's
+        /// thread through Invoke.
+        /// </summary>
+        public delegate void Display(Byte[] Buffer);
+
+        /// <summary>
         /// Reads one reply from Server[devNum] into a fresh six-byte buffer and passes it to
         /// DisplayText0. Receive asks for at most 6 bytes, and any byte it does not fill stays
         /// zero.

@@ -1,0 +1,128 @@
+using System.Drawing;
+using System.Windows.Forms;
+using Xunit;
+
+namespace WS10MS01A.Tests
+{
+    public class JobsTests
+    {
+        private static readonly string[] Commands = { "buttUnl", "buttSet", "buttInc", "buttDec", "buttRev", "buttStp" };
+
+        private static void AssertLinked(Bench bench, int row)
+        {
+            Assert.Equal(Color.Lime, bench.Get<TextBox>("devAdr" + row).BackColor);
+            Assert.False(bench.Get<Button>("buttLnk" + row).Enabled);
+            foreach (string command in Commands)
+                Assert.True(bench.Get<Button>(command + row).Enabled);
+        }
+
+        private static void AssertUnlinked(Bench bench, int row, bool white = true)
+        {
+            if (white) Assert.Equal(Color.White, bench.Get<TextBox>("devAdr" + row).BackColor);
+            Assert.True(bench.Get<Button>("buttLnk" + row).Enabled);
+            foreach (string command in Commands)
+                Assert.False(bench.Get<Button>(command + row).Enabled);
+        }
+
+        [Fact]
+        public void Start_ShowsTenRowsAndLinkWithoutAddressCannotConnect()
+        {
+            using (var bench = new Bench())
+            {
+                Assert.Equal("WS10MS01A", bench.Form.Text);
+                for (int row = 0; row < 10; row++)
+                {
+                    Assert.Equal("Link", bench.Text("buttLnk" + row));
+                    AssertUnlinked(bench, row, false);
+                }
+                Assert.Equal("Stop All", bench.Text("button1"));
+                Assert.Equal("Unlink All", bench.Text("button2"));
+
+                bench.Link(3, "");
+                Assert.Equal("CANT CONCT", bench.Text("devNam3"));
+                AssertUnlinked(bench, 3, false);
+            }
+        }
+
+        [Fact]
+        public void Link_LabelsRowsForTheirTypeAndRefusesAnAddressInUse()
+        {
+            using (var bench = new Bench())
+            {
+                bench.Unit("127.0.1.1", 1, 20);
+                bench.Unit("127.0.1.2", 2, 0);
+                bench.Link(0, "127.0.1.1");
+                bench.Link(1, "127.0.1.2");
+
+                Assert.Equal("FAN 1", bench.Text("devNam0"));
+                AssertLinked(bench, 0);
+                Assert.Equal(new[] { "Set PWM to", "Increase PWM", "Decrease PWM", "Reverse", "0%", "0 RPM", "0 mA" },
+                    new[] { bench.Text("buttSet0"), bench.Text("buttInc0"), bench.Text("buttDec0"), bench.Text("buttRev0"),
+                        bench.Text("devPwm0"), bench.Text("devRpm0"), bench.Text("devPam0") });
+                Assert.Equal("RGB 1", bench.Text("devNam1"));
+                AssertLinked(bench, 1);
+                Assert.Equal(new[] { "Set R PWM to", "Set G PWM to", "Set B PWM to", "Special", "R 0%", "G 0%", "B 0%" },
+                    new[] { bench.Text("buttSet1"), bench.Text("buttInc1"), bench.Text("buttDec1"), bench.Text("buttRev1"),
+                        bench.Text("devPwm1"), bench.Text("devRpm1"), bench.Text("devPam1") });
+
+                bench.Link(2, "127.0.1.1");
+                Assert.Equal("CANT CONCT", bench.Text("devNam2"));
+                AssertUnlinked(bench, 2, false);
+            }
+        }
+
+        [Fact]
+        public void Set_ReadoutFollowsTheUnit()
+        {
+            using (var bench = new Bench())
+            {
+                bench.Unit("127.0.2.1", 1, 20);
+                bench.Unit("127.0.2.2", 2, 0);
+                bench.Link(4, "127.0.2.1");
+                bench.Link(5, "127.0.2.2");
+                bench.Press("buttSet", "numPwm", 4, 50);
+                bench.Press("buttSet", "numPwm", 5, 40);
+                bench.Shows(4, "F 50%", "1500 RPM", "600 mA");
+                bench.Shows(5, "R 40%", "G 0%", "B 0%");
+            }
+        }
+
+        [Fact]
+        public void Unlink_PutsTheRowBackAndItLinksAgain()
+        {
+            using (var bench = new Bench())
+            {
+                bench.Unit("127.0.3.1", 1, 20);
+                bench.Link(6, "127.0.3.1");
+                bench.Press("buttSet", "numPwm", 6, 30);
+                bench.Shows(6, "F 30%");
+
+                bench.Click("buttUnl6");
+                Assert.Equal(Bench.Blank, bench.Text("devNam6"));
+                AssertUnlinked(bench, 6);
+
+                bench.Link(6, "127.0.3.1");
+                Assert.Equal("FAN 1", bench.Text("devNam6"));
+                AssertLinked(bench, 6);
+            }
+        }
+
+        [Fact]
+        public void EveryRow_IsJoinedToItsOwnControlsAndUnit()
+        {
+            using (var bench = new Bench())
+            {
+                for (int row = 0; row < 10; row++)
+                {
+                    bench.Unit("127.0.4." + (row + 1), 1, 5);
+                    bench.Link(row, "127.0.4." + (row + 1));
+                    Assert.Equal("FAN 1", bench.Text("devNam" + row));
+                    AssertLinked(bench, row);
+                    bench.Press("buttSet", "numPwm", row, 10 + row);
+                }
+                for (int row = 0; row < 10; row++)
+                    bench.Shows(row, "F " + (10 + row) + "%", 30 * (10 + row) + " RPM", 12 * (10 + row) + " mA");
+            }
+        }
+    }
+}
