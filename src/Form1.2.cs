@@ -338,6 +338,9 @@ namespace WS10MS01A
 
         private void clear_Disp5()
         {
+            devPwm5.Text = "          ";
+            devRpm5.Text = "          ";
+            devPam5.Text = "          ";
         }
         #endregion
 
@@ -485,6 +488,9 @@ namespace WS10MS01A
 
         private void clear_Disp6()
         {
+            devPwm6.Text = "          ";
+            devRpm6.Text = "          ";
+            devPam6.Text = "          ";
         }
         #endregion
 
@@ -632,6 +638,9 @@ namespace WS10MS01A
 
         private void clear_Disp7()
         {
+            devPwm7.Text = "          ";
+            devRpm7.Text = "          ";
+            devPam7.Text = "          ";
         }
         #endregion
 
@@ -779,6 +788,9 @@ namespace WS10MS01A
 
         private void clear_Disp8()
         {
+            devPwm8.Text = "          ";
+            devRpm8.Text = "          ";
+            devPam8.Text = "          ";
         }
         #endregion
 
@@ -926,6 +938,9 @@ namespace WS10MS01A
 
         private void clear_Disp9()
         {
+            devPwm9.Text = "          ";
+            devRpm9.Text = "          ";
+            devPam9.Text = "          ";
         }
         #endregion
 

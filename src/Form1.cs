@@ -629,6 +629,9 @@ namespace WS10MS01A
         /// </summary>
         private void clear_Disp0()
         {
+            devPwm0.Text = "          ";
+            devRpm0.Text = "          ";
+            devPam0.Text = "          ";
         }
 
 
@@ -808,6 +811,9 @@ namespace WS10MS01A
         /// </summary>
         private void clear_Disp1()
         {
+            devPwm1.Text = "          ";
+            devRpm1.Text = "          ";
+            devPam1.Text = "          ";
         }
 
 
@@ -973,6 +979,9 @@ namespace WS10MS01A
         /// </summary>
         private void clear_Disp2()
         {
+            devPwm2.Text = "          ";
+            devRpm2.Text = "          ";
+            devPam2.Text = "          ";
         }
 
 
@@ -1133,6 +1142,9 @@ namespace WS10MS01A
         /// </summary>
         private void clear_Disp3()
         {
+            devPwm3.Text = "          ";
+            devRpm3.Text = "          ";
+            devPam3.Text = "          ";
         }
 
 
@@ -1298,6 +1310,9 @@ namespace WS10MS01A
         /// </summary>
         private void clear_Disp4()
         {
+            devPwm4.Text = "          ";
+            devRpm4.Text = "          ";
+            devPam4.Text = "          ";
         }
     }
 }

@@ -24,6 +24,13 @@ namespace WS10MS01A.Tests
                 Assert.False(bench.Get<Button>(command + row).Enabled);
         }
 
+        private static void AssertBlank(Bench bench, params int[] rows)
+        {
+            foreach (int row in rows)
+                Assert.Equal(new[] { Bench.Blank, Bench.Blank, Bench.Blank },
+                    new[] { bench.Text("devPwm" + row), bench.Text("devRpm" + row), bench.Text("devPam" + row) });
+        }
+
         [Fact]
         public void Start_ShowsTenRowsAndLinkWithoutAddressCannotConnect()
         {
@@ -100,6 +107,7 @@ namespace WS10MS01A.Tests
                 bench.Click("buttUnl6");
                 Assert.Equal(Bench.Blank, bench.Text("devNam6"));
                 AssertUnlinked(bench, 6);
+                AssertBlank(bench, 6);
 
                 bench.Link(6, "127.0.3.1");
                 Assert.Equal("FAN 1", bench.Text("devNam6"));
@@ -122,6 +130,67 @@ namespace WS10MS01A.Tests
                 }
                 for (int row = 0; row < 10; row++)
                     bench.Shows(row, "F " + (10 + row) + "%", 30 * (10 + row) + " RPM", 12 * (10 + row) + " mA");
+            }
+        }
+
+        [Fact]
+        public void Stop_BlanksAtOnceAndTheUnitStops()
+        {
+            using (var bench = new Bench())
+            {
+                bench.Unit("127.0.5.1", 1, 20);
+                bench.Link(7, "127.0.5.1");
+                bench.Press("buttSet", "numPwm", 7, 50);
+                bench.Shows(7, "F 50%");
+
+                bench.Click("buttStp7");
+                AssertBlank(bench, 7);
+                bench.Shows(7, "F 0%", "0 RPM", "0 mA");
+            }
+        }
+
+        [Fact]
+        public void Decrease_CutsTheStepAtZeroAndBlanksBelowMinimumButNotForRgb()
+        {
+            using (var bench = new Bench())
+            {
+                bench.Unit("127.0.6.1", 1, 20);
+                bench.Unit("127.0.6.2", 2, 10);
+                bench.Link(8, "127.0.6.1");
+                bench.Link(9, "127.0.6.2");
+                bench.Press("buttSet", "numPwm", 8, 30);
+                bench.Shows(8, "F 30%");
+
+                bench.Press("buttDec", "numDec", 8, 15);
+                AssertBlank(bench, 8);
+                bench.Shows(8, "F 15%");
+                bench.Press("buttDec", "numDec", 8, 40);
+                bench.Shows(8, "F 0%", "0 RPM", "0 mA");
+
+                bench.Press("buttDec", "numDec", 9, 35);
+                Assert.Equal("R 0%", bench.Text("devPwm9"));
+                bench.Shows(9, "R 0%", "G 0%", "B 35%");
+            }
+        }
+
+        [Fact]
+        public void StopAll_StopsEveryLinkedRow()
+        {
+            using (var bench = new Bench())
+            {
+                bench.Unit("127.0.9.1", 1, 20);
+                bench.Unit("127.0.9.2", 4, 20);
+                bench.Link(4, "127.0.9.1");
+                bench.Link(5, "127.0.9.2");
+                bench.Press("buttSet", "numPwm", 4, 40);
+                bench.Press("buttSet", "numPwm", 5, 60);
+                bench.Shows(4, "F 40%");
+                bench.Shows(5, "F 60%");
+
+                bench.Click("button1");
+                AssertBlank(bench, 4, 5);
+                bench.Shows(4, "F 0%", "0 RPM", "0 mA");
+                bench.Shows(5, "F 0%", "0 RPM", "0 mA");
             }
         }
     }
