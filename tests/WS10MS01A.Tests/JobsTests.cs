@@ -174,6 +174,45 @@ namespace WS10MS01A.Tests
         }
 
         [Fact]
+        public void Increase_CutsTheStepAt100AndSetsRgbGreenAsGiven()
+        {
+            using (var bench = new Bench())
+            {
+                bench.Unit("127.0.7.1", 1, 5);
+                bench.Unit("127.0.7.2", 2, 10);
+                bench.Link(0, "127.0.7.1");
+                bench.Link(1, "127.0.7.2");
+                bench.Press("buttSet", "numPwm", 0, 90);
+                bench.Shows(0, "F 90%");
+
+                bench.Press("buttInc", "numInc", 0, 25);
+                bench.Press("buttInc", "numInc", 1, 70);
+                bench.Shows(0, "F 100%", "3000 RPM", "1200 mA");
+                bench.Shows(1, "R 0%", "G 70%", "B 0%");
+            }
+        }
+
+        [Fact]
+        public void Reverse_RestartsAtMinimumDuty()
+        {
+            using (var bench = new Bench())
+            {
+                bench.Unit("127.0.8.1", 1, 20);
+                bench.Unit("127.0.8.2", 4, 25);
+                bench.Link(2, "127.0.8.1");
+                bench.Link(3, "127.0.8.2");
+                Assert.Equal("Special", bench.Text("buttRev3"));
+                bench.Press("buttSet", "numPwm", 2, 50);
+                bench.Shows(2, "F 50%");
+
+                bench.Click("buttRev2");
+                bench.Click("buttRev3");
+                bench.Shows(2, "R 20%", "600 RPM", "240 mA");
+                bench.Shows(3, "F 25%", "750 RPM", "300 mA");
+            }
+        }
+
+        [Fact]
         public void StopAll_StopsEveryLinkedRow()
         {
             using (var bench = new Bench())
@@ -191,6 +230,38 @@ namespace WS10MS01A.Tests
                 AssertBlank(bench, 4, 5);
                 bench.Shows(4, "F 0%", "0 RPM", "0 mA");
                 bench.Shows(5, "F 0%", "0 RPM", "0 mA");
+            }
+        }
+
+        [Fact]
+        public void UnlinkAll_UnlinksEveryLinkedRow()
+        {
+            using (var bench = new Bench())
+            {
+                bench.Unit("127.0.10.1", 1, 20);
+                bench.Unit("127.0.10.2", 3, 10);
+                bench.Link(6, "127.0.10.1");
+                bench.Link(7, "127.0.10.2");
+                Assert.Equal("WLED 1", bench.Text("devNam7"));
+
+                bench.Click("button2");
+                AssertUnlinked(bench, 6);
+                AssertUnlinked(bench, 7);
+            }
+        }
+
+        [Fact]
+        public void Watchdog_ReleasesALinkedUnitThatIsNotDriven()
+        {
+            using (var bench = new Bench())
+            {
+                bench.Unit("127.0.11.1", 1, 20);
+                bench.Link(8, "127.0.11.1");
+                bench.Pump(() => false, 5);
+                AssertLinked(bench, 8);
+
+                bench.Pump(() => bench.Get<Button>("buttLnk8").Enabled, 10);
+                AssertUnlinked(bench, 8);
             }
         }
     }
