@@ -21,9 +21,10 @@ namespace WS10MS01A
             // The name is cleared first, so a name from an earlier link does not stay visible when
             // this attempt fails.
             devNam4.Text = "          ";
+            Type[4] = 0;
 
-            // device_Link is only tried when the address contains a dot. Otherwise Type[4] keeps
-            // whatever value it already had, and that value decides the branch below.
+            // device_Link is only tried when the address contains a dot. Otherwise Type[4] stays
+            // 0 from above, and the branch below shows the error.
             if (devAdr4.Text.Contains(".") == true)
             {
                 Type[4] = device_Link(4, devAdr4.Text);
@@ -197,9 +198,9 @@ namespace WS10MS01A
         private void buttLnk5_Click(object sender, EventArgs e)
         {
             devNam5.Text = "          ";
+            Type[5] = 0;
 
-            // As for slot 4, a missing dot skips device_Link, and Type[5] keeps its previous
-            // value.
+            // As for slot 4, a missing dot skips device_Link, and Type[5] stays 0.
             if (devAdr5.Text.Contains(".") == true)
             {
                 Type[5] = device_Link(5, devAdr5.Text);
@@ -351,6 +352,7 @@ namespace WS10MS01A
         private void buttLnk6_Click(object sender, EventArgs e)
         {
             devNam6.Text = "          ";
+            Type[6] = 0;
 
             if (devAdr6.Text.Contains(".") == true)
             {
@@ -501,6 +503,7 @@ namespace WS10MS01A
         private void buttLnk7_Click(object sender, EventArgs e)
         {
             devNam7.Text = "          ";
+            Type[7] = 0;
 
             if (devAdr7.Text.Contains(".") == true)
             {
@@ -651,6 +654,7 @@ namespace WS10MS01A
         private void buttLnk8_Click(object sender, EventArgs e)
         {
             devNam8.Text = "          ";
+            Type[8] = 0;
 
             if (devAdr8.Text.Contains(".") == true)
             {
@@ -801,6 +805,7 @@ namespace WS10MS01A
         private void buttLnk9_Click(object sender, EventArgs e)
         {
             devNam9.Text = "          ";
+            Type[9] = 0;
 
             if (devAdr9.Text.Contains(".") == true)
             {
@@ -954,8 +959,8 @@ namespace WS10MS01A
 
         /// <summary>
         /// Reads one reply from Server[devNum] into a fresh six-byte buffer and passes it to
-        /// DisplayText0. Receive asks for at most 6 bytes, and any byte it does not fill stays
-        /// zero.
+        /// DisplayText0. A reply shorter than 6 bytes, as when the unit closes the connection, is
+        /// not shown.
         /// </summary>
         public void DataInput0(int devNum)
         {
@@ -963,9 +968,10 @@ namespace WS10MS01A
 
             try
             {
-                // If Receive throws a SocketException the reply is dropped: DisplayText0 is not
-                // run, and devBusy[0] is not changed by this method.
-                Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None);
+                // If Receive throws a SocketException or the reply is short, it is dropped:
+                // DisplayText0 is not run, and devBusy[0] stays set, so the slot is not polled
+                // again and its watch timer runs out.
+                if (Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None) < 6) return;
 
                 // Control.Invoke runs DisplayText0 on the thread that owns the form and waits for
                 // it to finish. The labels must only be touched on that thread, so this method can
@@ -1043,7 +1049,7 @@ namespace WS10MS01A
 
             try
             {
-                Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None);
+                if (Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None) < 6) return;
 
                 Display DisplayDelegate = new Display(DisplayText1);
                 this.Invoke(DisplayDelegate, new Object[] { Buffer });
@@ -1106,7 +1112,7 @@ namespace WS10MS01A
 
             try
             {
-                Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None);
+                if (Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None) < 6) return;
 
                 Display DisplayDelegate = new Display(DisplayText2);
                 this.Invoke(DisplayDelegate, new Object[] { Buffer });
@@ -1169,7 +1175,7 @@ namespace WS10MS01A
 
             try
             {
-                Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None);
+                if (Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None) < 6) return;
 
                 Display DisplayDelegate = new Display(DisplayText3);
                 this.Invoke(DisplayDelegate, new Object[] { Buffer });
@@ -1232,7 +1238,7 @@ namespace WS10MS01A
 
             try
             {
-                Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None);
+                if (Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None) < 6) return;
 
                 Display DisplayDelegate = new Display(DisplayText4);
                 this.Invoke(DisplayDelegate, new Object[] { Buffer });
@@ -1295,7 +1301,7 @@ namespace WS10MS01A
 
             try
             {
-                Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None);
+                if (Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None) < 6) return;
 
                 Display DisplayDelegate = new Display(DisplayText5);
                 this.Invoke(DisplayDelegate, new Object[] { Buffer });
@@ -1357,7 +1363,7 @@ namespace WS10MS01A
 
             try
             {
-                Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None);
+                if (Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None) < 6) return;
 
                 Display DisplayDelegate = new Display(DisplayText6);
                 this.Invoke(DisplayDelegate, new Object[] { Buffer });
@@ -1420,7 +1426,7 @@ namespace WS10MS01A
 
             try
             {
-                Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None);
+                if (Server[devNum].Receive(Buffer, 6, System.Net.Sockets.SocketFlags.None) < 6) return;
 
                 Display DisplayDelegate = new Display(DisplayText7);
                 this.Invoke(DisplayDelegate, new Object[] { Buffer });

@@ -53,10 +53,10 @@ namespace WS10MS01A
             // A socket error ends the read with the readings left unchanged.
             try
             {
-                // Runs on a worker thread and blocks until the device replies; Receive may return
-                // fewer than 6 bytes, leaving the rest of the buffer zero. The display reads bytes
-                // 0 to 4 only.
-                Server[devNum].Receive(m_dataBuffer8, 6, SocketFlags.None);
+                // Runs on a worker thread and blocks until the device replies. A reply shorter
+                // than 6 bytes, as when the device closes the connection, is not shown. The
+                // display reads bytes 0 to 4 only.
+                if (Server[devNum].Receive(m_dataBuffer8, 6, SocketFlags.None) < 6) return;
                 Display m = new Display(DisplayText8);
                 // Invoke marshals the update onto the UI thread, where the labels must be changed,
                 // and blocks this thread until DisplayText8 returns.
@@ -101,7 +101,7 @@ namespace WS10MS01A
             byte[] m_dataBuffer9 = new byte[6];
             try
             {
-                Server[devNum].Receive(m_dataBuffer9, 6, SocketFlags.None);
+                if (Server[devNum].Receive(m_dataBuffer9, 6, SocketFlags.None) < 6) return;
                 Display m = new Display(DisplayText9);
                 this.Invoke(m, new object[] { m_dataBuffer9 });
             }
@@ -204,7 +204,8 @@ namespace WS10MS01A
                     {
                         case 0:
                             // Stop then Start restarts the watchdog interval, so tmWatch0 fires
-                            // only if no later poll restarts it in time.
+                            // only if no later poll restarts it in time. A later poll waits for this
+                            // reply, so a unit that stops answering lets the watch run out.
                             tmWatch0.Stop();
                             dataInput[timeTick] = new Thread(() => DataInput0(0));
                             tmWatch0.Start();
@@ -257,10 +258,9 @@ namespace WS10MS01A
                         default:
                             break;
                     }
+                    // The busy flag stays set until DisplayText shows the reply, so the slot is not
+                    // polled again while its reader thread waits.
                     dataInput[timeTick].Start();
-                    // The busy flag is cleared here without waiting for the reply; DisplayText
-                    // clears it again when the reply arrives.
-                    devBusy[timeTick] = false;
                     }
                     catch (SocketException){}
                 }

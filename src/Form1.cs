@@ -292,9 +292,13 @@ namespace WS10MS01A
             byte[] Result = new byte[6];
 
             // ホストとサーバソケットを作成
-            Host[devNum] = new IPEndPoint(IPAddress.Parse(hostAdr), 8087);
-            // A fresh socket replaces whatever was in this slot. Any earlier socket for this slot
-            // is not closed here.
+            // Text that is not an IP address fails the link like an unreachable unit.
+            IPAddress hostIp;
+            if (!IPAddress.TryParse(hostAdr, out hostIp)) return 0;
+            Host[devNum] = new IPEndPoint(hostIp, 8087);
+            // A fresh socket replaces whatever was in this slot. The earlier socket for this slot,
+            // left by an unlink or a failed attempt, is closed first.
+            if (Server[devNum] != null) Server[devNum].Close();
             Server[devNum] = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
             // 他に立ち上げてるデバイスと同一アドレスなら、エラーを返す
@@ -362,10 +366,9 @@ namespace WS10MS01A
                     // Only bytes 0..3 of the 6-byte buffer are sent. Bytes 1..3 are still zero
                     // from allocation.
                     Server[devNum].Send(Result, 4, SocketFlags.None);
-                    // Receive may return fewer than 6 bytes, and the count is not checked. Any
-                    // bytes not received keep their earlier values, which are the tag command in
-                    // byte 0 and zeros elsewhere.
-                    Server[devNum].Receive(Result, 6, SocketFlags.None);
+                    // A reply shorter than 6 bytes, or one whose type byte is 0, fails the link
+                    // before the slot is marked linked.
+                    if ((Server[devNum].Receive(Result, 6, SocketFlags.None) < 6) || (Result[0] == 0)) return 0;
 
                     // リンクしている情報を保存
                     devLink[devNum] = true;
@@ -412,9 +415,8 @@ namespace WS10MS01A
                     }
 
 
-                    // Reply byte 0 is the unit type and also the success value. A reply of 0
-                    // reports failure even though devLink is already true and the watch timer is
-                    // already running.
+                    // Reply byte 0 is the unit type and also the success value; a 0 was turned
+                    // away above.
                     return Result[0];       // return Type(1=FAN, 2=RGB, 3=WLED, 4=PUMP)
                 }
             }
@@ -643,9 +645,9 @@ namespace WS10MS01A
             // The name box is blanked first, so a failed attempt shows only the error text set
             // below.
             devNam0.Text = "          ";
-            // Text with no dot skips linking. Type[0] then keeps its previous value, so an earlier
-            // successful link can make this branch treat the slot as linked again without a new
-            // handshake.
+            Type[0] = 0;
+            // Text with no dot skips linking. Type[0] is reset above, so an earlier link cannot
+            // make this branch treat the slot as linked again without a new handshake.
             if (devAdr0.Text.Contains(".") == true)
             {
                 Type[0] = device_Link(0, devAdr0.Text);
@@ -823,6 +825,7 @@ namespace WS10MS01A
         private void buttLnk1_Click(object sender, EventArgs e)
         {
             devNam1.Text = "          ";
+            Type[1] = 0;
             // The same link flow as device 0, applied to slot 1.
             if (devAdr1.Text.Contains(".") == true)
             {
@@ -991,6 +994,7 @@ namespace WS10MS01A
         private void buttLnk2_Click(object sender, EventArgs e)
         {
             devNam2.Text = "          ";
+            Type[2] = 0;
             // The same link flow as device 0, applied to slot 2.
             if (devAdr2.Text.Contains(".") == true)
             {
@@ -1154,6 +1158,7 @@ namespace WS10MS01A
         private void buttLnk3_Click(object sender, EventArgs e)
         {
             devNam3.Text = "          ";
+            Type[3] = 0;
             // The same link flow as device 0, applied to slot 3.
             if (devAdr3.Text.Contains(".") == true)
             {

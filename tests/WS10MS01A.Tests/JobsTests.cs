@@ -1,4 +1,7 @@
 using System.Drawing;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -29,6 +32,36 @@ namespace WS10MS01A.Tests
             foreach (int row in rows)
                 Assert.Equal(new[] { Bench.Blank, Bench.Blank, Bench.Blank },
                     new[] { bench.Text("devPwm" + row), bench.Text("devRpm" + row), bench.Text("devPam" + row) });
+        }
+
+        /// <summary>
+        /// A FAN that answers each status request 1.5 s late, longer than ten timer ticks. The flag is
+        /// set when a second request has come before the first was answered.
+        /// </summary>
+        private static TcpListener SlowUnit(string address, bool[] pollWhileBusy)
+        {
+            var listener = new TcpListener(IPAddress.Parse(address), 8087);
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    using (Socket socket = listener.AcceptSocket())
+                    {
+                        var request = new byte[4];
+                        while (socket.Receive(request) == 4)
+                        {
+                            if (request[0] == 0x01) socket.Send(new byte[] { 1, 20, 0, 0, 0, 0 });
+                            if (request[0] != 0x09) continue;
+                            Thread.Sleep(1500);
+                            pollWhileBusy[0] |= socket.Available > 0;
+                            socket.Send(new byte[] { 50, 0x05, 0xDC, 0x02, 0x58, 0 });
+                        }
+                    }
+                }
+                catch (SocketException) { }
+            }) { IsBackground = true }.Start();
+            return listener;
         }
 
         [Fact]
@@ -75,6 +108,10 @@ namespace WS10MS01A.Tests
                 bench.Link(2, "127.0.1.1");
                 Assert.Equal("CANT CONCT", bench.Text("devNam2"));
                 AssertUnlinked(bench, 2, false);
+
+                bench.Link(2, "unit.local");
+                Assert.Equal("CANT CONCT", bench.Text("devNam2"));
+                AssertUnlinked(bench, 2, false);
             }
         }
 
@@ -92,6 +129,17 @@ namespace WS10MS01A.Tests
                 bench.Shows(4, "F 50%", "1500 RPM", "600 mA");
                 bench.Shows(5, "R 40%", "G 0%", "B 0%");
             }
+
+            var pollWhileBusy = new bool[1];
+            TcpListener slow = SlowUnit("127.0.2.3", pollWhileBusy);
+            using (var bench = new Bench())
+            {
+                bench.Link(6, "127.0.2.3");
+                bench.Press("buttSet", "numPwm", 6, 50);
+                bench.Shows(6, "F 50%", "1500 RPM", "600 mA");
+                Assert.False(pollWhileBusy[0]);
+            }
+            slow.Stop();
         }
 
         [Fact]
@@ -108,6 +156,10 @@ namespace WS10MS01A.Tests
                 Assert.Equal(Bench.Blank, bench.Text("devNam6"));
                 AssertUnlinked(bench, 6);
                 AssertBlank(bench, 6);
+
+                bench.Link(6, "nodot");
+                Assert.Equal("CANT CONCT", bench.Text("devNam6"));
+                AssertUnlinked(bench, 6);
 
                 bench.Link(6, "127.0.3.1");
                 Assert.Equal("FAN 1", bench.Text("devNam6"));
