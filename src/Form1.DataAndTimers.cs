@@ -49,18 +49,18 @@ namespace WS10MS01A
         }
         public void DataInput8(int devNum)
         {
-            byte[] m_dataBuffer8 = new byte[6];
+            byte[] Buffer = new byte[6];
             // A socket error ends the read with the readings left unchanged.
             try
             {
                 // Runs on a worker thread and blocks until the device replies. A reply shorter
                 // than 6 bytes, as when the device closes the connection, is not shown. The
                 // display reads bytes 0 to 4 only.
-                if (Server[devNum].Receive(m_dataBuffer8, 6, SocketFlags.None) < 6) return;
-                Display m = new Display(DisplayText8);
+                if (Server[devNum].Receive(Buffer, 6, SocketFlags.None) < 6) return;
+                Display DisplayDelegate = new Display(DisplayText8);
                 // Invoke marshals the update onto the UI thread, where the labels must be changed,
                 // and blocks this thread until DisplayText8 returns.
-                this.Invoke(m, new object[] { m_dataBuffer8 });
+                this.Invoke(DisplayDelegate, new object[] { Buffer });
             }
             catch (SocketException){}
         }
@@ -98,12 +98,12 @@ namespace WS10MS01A
         }
         public void DataInput9(int devNum)
         {
-            byte[] m_dataBuffer9 = new byte[6];
+            byte[] Buffer = new byte[6];
             try
             {
-                if (Server[devNum].Receive(m_dataBuffer9, 6, SocketFlags.None) < 6) return;
-                Display m = new Display(DisplayText9);
-                this.Invoke(m, new object[] { m_dataBuffer9 });
+                if (Server[devNum].Receive(Buffer, 6, SocketFlags.None) < 6) return;
+                Display DisplayDelegate = new Display(DisplayText9);
+                this.Invoke(DisplayDelegate, new object[] { Buffer });
             }
             catch (SocketException){}
         }

@@ -949,7 +949,7 @@ namespace WS10MS01A
         }
         #endregion
 
-        #region Data Fuction
+        #region Data Function
 
         /// <summary>
         /// Hands a six-byte reply from a DataInput thread to the matching DisplayText on the form's
